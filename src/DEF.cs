@@ -94,11 +94,11 @@ namespace LogERE
     /// 
     /// </summary>
     /// 
-    public const byte CFG_FAIL = 0;
     /// <summary>
     /// The command codes are consecutive byte values from 0 to 15, so a new code must not reuse one
     /// already taken.
     /// </summary>
+    public const byte CFG_FAIL = 0;
     public const byte CFG_OK = 1;
     public const byte CFG_VER = 2;
     public const byte CFG_W = 3;
